@@ -1,0 +1,6 @@
+using Lanvolio.Users.DTO;
+
+namespace Lanvolio.Users.Models.DTO
+{
+    public record LoginResponse(UserProfileDto User, UserAccessToken Token);   
+}
