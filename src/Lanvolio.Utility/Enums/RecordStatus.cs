@@ -1,0 +1,7 @@
+namespace Lanvolio.Utility.Enums
+{
+    public enum RecordStatus
+    {
+        Active
+    }
+}

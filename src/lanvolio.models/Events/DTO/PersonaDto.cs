@@ -1,0 +1,6 @@
+namespace Lanvolio.Events.Models.DTO
+{
+    public class PersonaDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Lanvolio.Models.Events.Entities
+{
+    public abstract class BaseIntModel
+    {
+        [Column("id")]
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lanvolio.Users.DTO
+{
+    public class UserProfileDto
+    {
+    }
+}
